@@ -1,5 +1,5 @@
 // Writes the transaction search for one asset tag, then reads the API's answer
-// to it from standard input and prints one line for each transaction.
+// to it from standard input and prints one line for each transaction, or fails on an error answer.
 using System;
 using System.Collections.Generic;
 using Newtonsoft.Json;
@@ -15,6 +15,11 @@ var search = new AssetTransactionSearch { PageNumber = 1, PageSize = 50, AssetTa
 Console.WriteLine(JsonConvert.SerializeObject(search));
 
 var response = JsonConvert.DeserializeObject<PelmeviaResultOfListOfAssetTransactionModel>(Console.In.ReadToEnd());
+if (response.HasError || response.HasHttpError)
+{
+    Console.Error.WriteLine("the API answered with an error");
+    return 1;
+}
 foreach (var transaction in response.Data ?? new List<AssetTransactionModel>())
 {
     Console.WriteLine(FormattableString.Invariant(

@@ -95,12 +95,27 @@ namespace Pelmevia.Cloud.Asset.API.Tests
             Assert.Equal(new[] { "PageNumber", "PageSize", "AssetTag", "StartDate" }, Names(json));
             Assert.Equal(25, (int)json["PageSize"]);
 
-            var result = JsonConvert.DeserializeObject<PelmeviaResultOfListOfAssetTransactionModel>(
-                "{\"Data\":[{\"AssetTag\":\"A-1\",\"TransTypeDescription\":\"Check Out\",\"Quantity\":1,\"TransactionDate\":\"2026-11-02T09:30:00\"}," +
-                "{\"AssetTag\":\"A-1\",\"TransTypeDescription\":\"Check In\",\"Quantity\":1,\"TransactionDate\":\"2026-11-09T16:05:00\"}]," + Flags + "}");
+            const string answer = "{\"Data\":[{\"AssetTag\":\"A-1\",\"TransTypeDescription\":\"Check Out\",\"Quantity\":1,\"TransactionDate\":\"2026-11-02T09:30:00\"}," +
+                "{\"AssetTag\":\"A-1\",\"TransTypeDescription\":\"Check In\",\"Quantity\":1,\"TransactionDate\":\"2026-11-09T16:05:00\"}]," + Flags + "}";
+            var result = JsonConvert.DeserializeObject<PelmeviaResultOfListOfAssetTransactionModel>(answer);
             Assert.Equal(2, result.Data.Count);
             Assert.Equal("Check In", result.Data[1].TransTypeDescription);
             Assert.Equal(new DateTime(2026, 11, 9, 16, 5, 0), result.Data[1].TransactionDate);
+
+            // The example prints the transactions, and fails on an answer that reports an error.
+            Assert.Equal(0, RunExample(answer, out var output));
+            Assert.EndsWith("A-1\tCheck In\t1\t2026-11-09 16:05" + Environment.NewLine, output);
+            Assert.Equal(1, RunExample("{\"Messages\":[{}],\"HasError\":true,\"HasHttpError\":false,\"HasMessage\":true,\"HasSuccessWithMoreDataRemaining\":false}", out _));
+        }
+
+        static int RunExample(string answer, out string output)
+        {
+            var written = new System.IO.StringWriter();
+            Console.SetIn(new System.IO.StringReader(answer));
+            Console.SetOut(written);
+            var code = (int)System.Reflection.Assembly.Load("Pelmevia.Cloud.Asset.API.Example").EntryPoint.Invoke(null, new object[] { new[] { "A-1" } });
+            output = written.ToString();
+            return code;
         }
 
         [Fact]
